@@ -11,8 +11,8 @@ class Program {
 		Application.bundleIdentifier = "com.example.game";
 		BlackFade blackFade = new BlackFade ();
 		AttackEffect attackEffect = new AttackEffect ();
-		attackEffect.database = new GameObject[12];
-		for (int i = 0; i < 12; i++) {
+		attackEffect.database = new GameObject[11];
+		for (int i = 0; i < 11; i++) {
 			attackEffect.database [i] = new GameObject ();
 		}
 		new ApplicationManager ().SendMessage (args [0]);

@@ -11,8 +11,8 @@ public class AttackEffect : MonoBehaviour {
     }
 
     void generateEffect(){
-        // Integer Range excludes 12, giving 1 to 11, so database needs at least 12 entries.
-        int rnd = Random.Range (1, 12);//Rendom for the index of the Prefab
+        // Integer Range excludes 11, giving 0 to 10, so database needs at least 11 entries.
+        int rnd = Random.Range (0, 11);//Rendom for the index of the Prefab
         GameObject obj = (GameObject)Instantiate (database [rnd], transform.position, transform.rotation);
         obj.transform.parent = transform;// make it child
 
